@@ -1,0 +1,10 @@
+using System;
+
+namespace DORSANEX.CRMModel
+{
+    public class CRMReceptionSettingModel
+    {
+        public System.Guid GCRMReceptionSettingId { get; set; }
+        public string Url { get; set; }
+    }
+}
