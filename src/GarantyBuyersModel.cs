@@ -21,10 +21,10 @@ namespace DORSANEX.CRMModel
         public string ShamsiRegDate { get { return AHelper.ToShamsi(RegDate) + " " + RegDate.ToShortTimeString(); } }
         public DateTime StartWarrantyDate { get; set; }
         /// <summary>
-        /// Same format from StartWarrantyDate. An unset date is still converted, with no MinValue
-        /// check like CRMFactorGhestModel.ShamsiPayDate has.
+        /// Same format from StartWarrantyDate. An unset date (DateTime.MinValue) reads as an empty
+        /// string, as CRMFactorGhestModel.ShamsiPayDate does.
         /// </summary>
-        public string ShamsiStartWarrantyDate { get { return AHelper.ToShamsi(StartWarrantyDate) + " " + StartWarrantyDate.ToShortTimeString(); } }
+        public string ShamsiStartWarrantyDate { get { return StartWarrantyDate == DateTime.MinValue ? "" : AHelper.ToShamsi(StartWarrantyDate) + " " + StartWarrantyDate.ToShortTimeString(); } }
         public string Birthday { get; set; }
         public Guid QRCodeId { get; set; }
         public string SerialNo { get; set; }

@@ -6,7 +6,7 @@ namespace DORSANEX.CRMModel.Tests
     public class CustomerModelTests
     {
         [Fact]
-        public void GarantyBuyers_ShamsiDates_AreDateThenShortTime()
+        public void GarantyBuyers_ShamsiDates_AreDateThenShortTime_AndEmptyWhenStartUnset()
         {
             DateTime reg = new DateTime(2024, 3, 20, 14, 30, 0);
             DateTime start = new DateTime(2025, 3, 20, 9, 5, 0);
@@ -14,6 +14,7 @@ namespace DORSANEX.CRMModel.Tests
 
             Assert.Equal("1403/01/01 " + reg.ToShortTimeString(), buyer.ShamsiRegDate);
             Assert.Equal("1403/12/30 " + start.ToShortTimeString(), buyer.ShamsiStartWarrantyDate);
+            Assert.Equal("", new GarantyBuyersModel { RegDate = reg }.ShamsiStartWarrantyDate);
         }
 
         [Fact]
