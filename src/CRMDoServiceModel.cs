@@ -41,28 +41,26 @@ namespace DORSANEX.CRMModel
         public  string CRMDoServiceStatusName {
             get
             {
-                // This local shares the property's name, so the getter does not call itself.
-                // Renaming it alone could turn references below into recursive property reads.
-                string CRMDoServiceStatusName = "ثبت شده";
+                string statusName = "ثبت شده";
                 switch (this.CRMDoServiceStatusCode)
                 {
                     case 1:
                         {
-                            CRMDoServiceStatusName = "ثبت شده";
+                            statusName = "ثبت شده";
                             break;
                         }
                     case 2:
                         {
-                            CRMDoServiceStatusName = "تائید شده";
+                            statusName = "تائید شده";
                             break;
                         }
                     case 3:
                         {
-                            CRMDoServiceStatusName = "فاکتور شده";
+                            statusName = "فاکتور شده";
                             break;
                         }
                 }
-                return CRMDoServiceStatusName;
+                return statusName;
 
             }
             set

@@ -24,12 +24,12 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                string ShamsiPayDate1 = "";
+                string shamsiPayDate = "";
                 // An unset PayDate (DateTime.MinValue) reads as an empty string instead of being
                 // converted.
                 if (PayDate != DateTime.MinValue)
-                    ShamsiPayDate1 = AHelper.ToShamsi(PayDate);
-                return ShamsiPayDate1;
+                    shamsiPayDate = AHelper.ToShamsi(PayDate);
+                return shamsiPayDate;
             }
             set { this._ShamsiPayDate = value; }
         }
@@ -65,24 +65,24 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                string GhestStatusName1 = "پرداخت شده";
+                string ghestStatusName = "پرداخت شده";
                 // Status 4, the only other value GhestStatus returns, takes the default label.
                 switch (this.GhestStatus)
                 {
                     case 1:
-                        GhestStatusName1 = "جاری";
+                        ghestStatusName = "جاری";
                         break;
                     case 2:
-                        GhestStatusName1 = "سررسید شده";
+                        ghestStatusName = "سررسید شده";
                         break;
                     case 3:
-                        GhestStatusName1 = "سررسید گذشته";
+                        ghestStatusName = "سررسید گذشته";
                         break;
                     default:
-                        GhestStatusName1 = "دریافت شده";
+                        ghestStatusName = "دریافت شده";
                         break;
                 }
-                return GhestStatusName1;
+                return ghestStatusName;
             }
             set { this._GhestStatusName = value; }
         }
@@ -93,21 +93,21 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                string DaryaftTypeName1 = "نقدی";
+                string daryaftTypeName = "نقدی";
                 // Codes other than 2, including 0, read as the same label as code 1.
                 switch (this.DaryaftTypeCode)
                 {
                     case 1:
-                        DaryaftTypeName1 = "نقدی";
+                        daryaftTypeName = "نقدی";
                         break;
                     case 2:
-                        DaryaftTypeName1 = "چک";
+                        daryaftTypeName = "چک";
                         break;
                     default:
-                        DaryaftTypeName1 = "نقدی";
+                        daryaftTypeName = "نقدی";
                         break;
                 }
-                return DaryaftTypeName1;
+                return daryaftTypeName;
             }
             set { this._DaryaftTypeName = value; }
         }

@@ -13,26 +13,26 @@ namespace DORSANEX.CRMModel
         public string KindName {
             get
             {
-                string KindName1 = "";
+                string kindName = "";
                 switch (this.Kind)
                 {
                     case 1:
                         {
-                            KindName1 = "مشکل ظاهری";
+                            kindName = "مشکل ظاهری";
                             break;
                         }
                     case 2:
                         {
-                            KindName1 = "لوازم جانبی";
+                            kindName = "لوازم جانبی";
                             break;
                         }
                     case 3:
                         {
-                            KindName1 = "مشکل کالا";
+                            kindName = "مشکل کالا";
                             break;
                         }
                 }
-                return KindName1;
+                return kindName;
             }
         }
         public Guid GOperID { get; set; }

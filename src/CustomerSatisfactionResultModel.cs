@@ -22,14 +22,14 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                string ResultTitle1 = "نا مشخص";
+                string resultTitle = "نا مشخص";
                 if (this.Result == 3)
-                    ResultTitle1 = "خوب";
+                    resultTitle = "خوب";
                 if (this.Result == 2)
-                    ResultTitle1 = "متوسط";
+                    resultTitle = "متوسط";
                 if (this.Result == 1)
-                    ResultTitle1 = "ضعیف";
-                return ResultTitle1;
+                    resultTitle = "ضعیف";
+                return resultTitle;
             }
             set
             {
@@ -44,10 +44,7 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                bool Good1 = false;
-                if (this.Result == 3)
-                    Good1 = true;
-                return Good1;
+                return this.Result == 3;
             }
             set
             {
@@ -58,10 +55,7 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                bool Normal1 = false;
-                if (this.Result == 2)
-                    Normal1 = true;
-                return Normal1;
+                return this.Result == 2;
             }
             set
             {
@@ -72,10 +66,7 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                bool Bad1 = false;
-                if (this.Result == 1)
-                    Bad1 = true;
-                return Bad1;
+                return this.Result == 1;
             }
             set
             {
