@@ -46,7 +46,7 @@ namespace DORSANEX.CRMModel
         {
             get
             {
-                if (this.GDaryaftID != new Guid())
+                if (this.GDaryaftID != Guid.Empty)
                     return 4;
                 else
                     if (this.GhestDate.Date > DateTime.Now.Date)
